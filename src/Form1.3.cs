@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Management;
 using System.Windows.Forms;
+using DOSensorTool.Delegates;
 
 namespace DOSensorTool
 {

@@ -231,9 +231,7 @@ namespace DOSensorTool
         const int SerialBuffLen = 4096;
         const int MinorAddr_Step = 128;
         const int iSerialTimeTick = 200;
-        static int iAutoGetMgLCnt = 0;
         const int iPrintfTxtLen = 10000;
-        bool bAutoGetMgL_Flag = false;
 
         /// <summary>
         /// Together with SerialClosing, this lets closing the port wait for a pending Invoke
@@ -351,5 +349,28 @@ namespace DOSensorTool
             }
         }
         #endregion
+
+        /// <summary>
+        /// One queued Modbus command: the frame to send and the state the send timer and the
+        /// receive code keep for it.
+        /// </summary>
+        class SerialSendUnit
+        {
+            public ClassFrameProcess.RW rw;
+            public ushort RegAdd;
+            public ushort RegNum;
+            public byte[] PacketFrame;
+            public bool bSendFlag = false;
+            public bool bOverFlag = false;
+            public uint u32TimeOut = 0;
+
+            public SerialSendUnit(byte DevAddr, ushort RegAdd, ClassFrameProcess.RW rw, ushort RegNum, byte[] Data)
+            {
+                this.rw = rw;
+                this.RegAdd = RegAdd;
+                this.RegNum = RegNum;
+                PacketFrame = new ClassFrameProcess().PacketCmd(DevAddr, rw, RegAdd, RegNum, (byte)(Data == null ? 0 : Data.Length), Data);
+            }
+        }
     }
 }
