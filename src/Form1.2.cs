@@ -370,7 +370,7 @@ namespace DOSensorTool
                                     UInt16 u16RegMax = 38;
                                     // Each threshold band maps to the largest register count this
                                     // sensor answers: 38, 42, 44, 52 or 54.
-                                    if(u32TempDate < 386072832) u16RegMax = 38;
+                                    if(u32TempDate < 402850048) u16RegMax = 38;
                                     else if (u32TempDate < 402915584) u16RegMax = 42;
                                     else if (u32TempDate < 403112192) u16RegMax = 44;
                                     else if (u32TempDate < 419896320) u16RegMax = 52;

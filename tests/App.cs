@@ -155,8 +155,8 @@ namespace DOSensorTool.Tests
         }
 
         /// <summary>As the scripted device: takes the next 8-byte request and answers the bytes
-        /// with their CRC.</summary>
-        public byte[] Reply(params byte[] reply)
+        /// with their CRC, or with a wrong one.</summary>
+        public void Reply(byte[] reply, bool goodCrc = true)
         {
             var request = new byte[8];
             for (int got = 0; got < request.Length; )
@@ -165,11 +165,10 @@ namespace DOSensorTool.Tests
                 Assert.True(read.Wait(5000), "no request came");
                 got += read.Result;
             }
-            ushort crc = new ClassFrameProcess().ModbusCRC_Calc(reply);
+            ushort crc = (ushort)(new ClassFrameProcess().ModbusCRC_Calc(reply) ^ (goodCrc ? 0 : 1));
             var frame = reply.Concat(new[] { (byte)crc, (byte)(crc >> 8) }).ToArray();
             device.Write(frame, 0, frame.Length);
             device.Flush();
-            return request;
         }
 
         public void Dispose()
