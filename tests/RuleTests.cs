@@ -38,6 +38,12 @@ namespace DOSensorTool.Tests
         {
             using (var app = new App("sensor 120 4"))
             {
+                App.On(() => ((ComboBox)app["comboBox_serialPortNum_DevRS485"]).SelectedIndex = -1);
+                Assert.Equal("", app.Text("comboBox_serialPortNum_DevRS485"));
+                app.Click("button_Connect_DevRS485");
+                Assert.StartsWith("System.Exception: ", app.Dialog());
+                Assert.Equal("连接", app.Text("button_Connect_DevRS485"));
+                App.On(() => ((ComboBox)app["comboBox_serialPortNum_DevRS485"]).SelectedIndex = 0);
                 app.Click("button_ReadDevAddr");
                 Assert.Equal("请打开设备串口", app.Dialog());
                 app.Raise("textBox_ReadDevAddr", "MouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
