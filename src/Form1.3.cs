@@ -929,7 +929,8 @@ namespace DOSensorTool
         /// </summary>
         private void ReadReg(ushort reg, byte Num)
         {
-          
+            // A field that ConvertStringToU16 or ConvertStringToU8 refused leaves nothing to send.
+            if (bConvertErr_Flag) { bConvertErr_Flag = false; return; }
             if (serialPort_DevRs485.IsOpen == false)
             {
                 MessageBox.Show(bLanguageZh ? "请打开设备串口" : "Please open the device serial port.");
@@ -975,6 +976,7 @@ namespace DOSensorTool
         /// </summary>
         private void WriteReg(ushort reg,uint u32Data)
         {
+            if (bConvertErr_Flag) { bConvertErr_Flag = false; return; }
             if (serialPort_DevRs485.IsOpen == false)
             {
                 MessageBox.Show(bLanguageZh ? "请打开设备串口" : "Please open the device serial port.");

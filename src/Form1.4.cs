@@ -153,10 +153,11 @@ namespace DOSensorTool
             ReadReg(52, 2);
         }
 
+        private bool bConvertErr_Flag = false;
         /// <summary>
         /// Parses decimal text into a 16-bit value. Empty text, non-digits, negatives, or values
-        /// above 65535 show a bilingual message box and return 0. Callers cannot tell that 0 from a
-        /// real 0, so the register write still goes ahead with 0.
+        /// above 65535 show a bilingual message box, return 0 and set bConvertErr_Flag, so the
+        /// ReadReg or WriteReg call that follows sends nothing.
         /// </summary>
         private ushort ConvertStringToU16(string str)
         {
@@ -167,6 +168,7 @@ namespace DOSensorTool
             catch
             {
                 MessageBox.Show((bLanguageZh? "填写报错[只能写入纯数字]:" : "Fill in the error report [Can only enter pure numbers]:") + str);
+                bConvertErr_Flag = true;
                 return 0;
             }
         }
@@ -183,6 +185,7 @@ namespace DOSensorTool
             catch
             {
                 MessageBox.Show((bLanguageZh ? "填写报错[只能写入纯数字]:" : "Fill in the error report [Can only enter pure numbers]:") + str);
+                bConvertErr_Flag = true;
                 return 0;
             }
         }
@@ -190,8 +193,7 @@ namespace DOSensorTool
         private void button_Red_Reg_Click(object sender, EventArgs e)
         {
 
-            // If either field is invalid it falls back to 0, so the read still runs with start 0
-            // or count 0.
+            // If either field is invalid its message box is shown and ReadReg sends nothing.
             ushort StartAdd = ConvertStringToU16(textBox_RegStartAdd.Text);
 
             byte RegNum = ConvertStringToU8(textBox_RegNum_____.Text);
@@ -270,21 +272,20 @@ namespace DOSensorTool
         private void button_Write_Reg14_Click(object sender, EventArgs e)
         {
             // Only the last byte field is sent, and it lands in the low 8 bits of the 32-bit
-            // value. Convert.ToByte is called directly, without the ConvertStringToU8 wrapper, so
-            // empty text, a hint, or a value above 255 throws instead of showing the message box.
-            uint Reg_U16_Init = Convert.ToByte(textBox_Reg14_Byte3.Text);
+            // value.
+            uint Reg_U16_Init = ConvertStringToU8(textBox_Reg14_Byte3.Text);
             WriteReg(14, Reg_U16_Init);
         }
 
         private void button_Write_Reg40_Click(object sender, EventArgs e)
         {
-            uint Reg_U16_Init = Convert.ToByte(textBox_Reg40_Byte3.Text);
+            uint Reg_U16_Init = ConvertStringToU8(textBox_Reg40_Byte3.Text);
             WriteReg(40, Reg_U16_Init);
         }
 
         private void button_Write_Reg50_Click(object sender, EventArgs e)
         {
-            uint Reg_U16_Init = Convert.ToByte(textBox_Reg50_Byte3.Text);
+            uint Reg_U16_Init = ConvertStringToU8(textBox_Reg50_Byte3.Text);
             WriteReg(50, Reg_U16_Init);
         }
 
@@ -317,10 +318,9 @@ namespace DOSensorTool
         {
             // Each byte field is shifted into its own half of a 16-bit word, so Byte0 becomes the
             // high byte of the first word and Byte3 the low byte of the second. For example, 1, 2,
-            // 3 and 4 give 0x01020304. ConvertStringToU16 accepts up to 65535, so a field above
-            // 255 carries into the neighbouring byte before the cast truncates the result.
-            ushort Reg_U16_Init0 = (ushort)(ConvertStringToU16(textBox_Reg48_Byte0.Text) << 8 | ConvertStringToU16(textBox_Reg48_Byte1.Text));
-            ushort Reg_U16_Init1 = (ushort)(ConvertStringToU16(textBox_Reg48_Byte2.Text) << 8 | ConvertStringToU16(textBox_Reg48_Byte3.Text));
+            // 3 and 4 give 0x01020304. A field above 255 is refused like any other bad number.
+            ushort Reg_U16_Init0 = (ushort)(ConvertStringToU8(textBox_Reg48_Byte0.Text) << 8 | ConvertStringToU8(textBox_Reg48_Byte1.Text));
+            ushort Reg_U16_Init1 = (ushort)(ConvertStringToU8(textBox_Reg48_Byte2.Text) << 8 | ConvertStringToU8(textBox_Reg48_Byte3.Text));
 
             uint data = (((uint)Reg_U16_Init0) << 16) | (uint)Reg_U16_Init1;
             WriteReg(48, data);
@@ -331,7 +331,7 @@ namespace DOSensorTool
         /// is emptied only if it still holds exactly the hint, so text the user typed is kept. On
         /// Leave the hint comes back only if the box is empty. If a Write button is pressed while a
         /// hint is still showing, the hint text is parsed, and ConvertStringToU16 reports it and
-        /// uses 0.
+        /// the write is not sent.
         /// </summary>
         private void textBox_Reg0_R0_____Enter(object sender, EventArgs e)
         {

@@ -258,6 +258,16 @@ namespace DOSensorTool.Tests
                 Assert.Equal("5(秒)", app.Text("textBox_Reg0_R0____"));
                 app.Click("button_Read_Reg48");
                 app.WaitForText("textBox_Reg48_Byte3", "4");
+
+                app.Set("textBox_Reg14_Byte3", "300");
+                app.Click("button_Write_Reg14");
+                Assert.Equal("填写报错[只能写入纯数字]:300", app.Dialog());
+                app.Set("textBox_Reg2_R0____", "abc");
+                app.Click("button_Write_Reg02");
+                Assert.Equal("填写报错[只能写入纯数字]:abc", app.Dialog());
+                app.Click("button_Read_Reg2");
+                app.WaitForText("textBox_Reg2_R0____", "30(分)");
+                Assert.Equal(buttons.Length + 1, app.Log.Split(new[] { "写成功" }, StringSplitOptions.None).Length);
             }
         }
 

@@ -58,6 +58,9 @@ namespace DOSensorTool.Tests
                 app.Set("textBox_RegNum_____", "3");
                 app.Click("button_Red_Reg");
                 Assert.Equal("读寄存器数量为2的倍数", app.Dialog());
+                app.Set("textBox_RegStartAdd", "x");
+                app.Click("button_Red_Reg");
+                Assert.Equal("填写报错[只能写入纯数字]:x", app.Dialog());
                 app.Set("textBox_RegNum_____", "2");
                 app.Set("textBox_RegStartAdd", "54");
                 app.Click("button_Red_Reg");
@@ -66,7 +69,6 @@ namespace DOSensorTool.Tests
                 app.Set("textBox_Reg2_R1____", "10");
                 app.Click("button_Write_Reg02");
                 Assert.Equal("填写报错[只能写入纯数字]:abc", app.Dialog());
-                Assert.Equal("请先获取合法地址", app.Dialog());
                 Assert.DoesNotContain("发送", app.Log);
 
                 app.Raise("textBox_ReadDevAddr", "MouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
