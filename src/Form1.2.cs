@@ -161,9 +161,9 @@ namespace DOSensorTool
                     byte Byte3 = DevRs485RecvDataArr[6 + Charth * 2];
                     
                     //纠正寄存器个数不是偶数时，应对应的单元清0
-                    bool bOddMark = (1 == (SerialCurrentOperateCmd.RegNum % 2)) ? true : false;
-                    // When RegNum is odd this zeroes the second word and bytes 2 and 3 of every
-                    // pair, not only the last pair.
+                    bool bOddMark = (Charth + 1 == SerialCurrentOperateCmd.RegNum) ? true : false;
+                    // Only the last pair of an odd RegNum runs past the data, so only its second
+                    // word and bytes 2 and 3 are zeroed.
                     if (bOddMark)
                     {
                         u16Word2 = 0;
@@ -378,6 +378,7 @@ namespace DOSensorTool
                                     // The register-count box is overwritten only when it differs,
                                     // so a matching value produces no log line.
                                     byte RegNumCurrent = ConvertStringToU8(textBox_RegNum_____.Text);   //16进制显示                       
+                                    bConvertErr_Flag = false;   // no ReadReg or WriteReg follows this conversion
                                     if(u16RegMax != RegNumCurrent)
                                     {
                                         textBox_Log_Add(GetStringTishi(),
@@ -709,8 +710,8 @@ namespace DOSensorTool
             catch (Exception e)
             {
                 MessageBox.Show(new Exception(e.Message).ToString());
-                // Returns null after showing the error when the WMI query fails.
-                return null;
+                // Returns an empty list after showing the error when the WMI query fails.
+                return new string[0];
             }
             finally
             {

@@ -332,9 +332,9 @@ namespace DOSensorTool
                     }
 
                     // Read may return fewer bytes than BytesToRead reported, so the length grows
-                    // by the count actually returned. The cast to ushort cannot wrap because the
-                    // total stays within SerialBuffLen (4096).
-                    u16DevRs485RecvDataLen += (ushort)((SerialPort)sender).Read(DevRs485RecvDataArr, u16DevRs485RecvDataLen, ((SerialPort)sender).BytesToRead);
+                    // by the count actually returned. Bytes that arrived since the check above are
+                    // left for the next read, so the total stays within SerialBuffLen (4096).
+                    u16DevRs485RecvDataLen += (ushort)((SerialPort)sender).Read(DevRs485RecvDataArr, u16DevRs485RecvDataLen, Math.Min(((SerialPort)sender).BytesToRead, SerialBuffLen - u16DevRs485RecvDataLen));
 
                     // This is called after every chunk, so the parser must cope with an incomplete
                     // frame in the buffer and wait for more data.
