@@ -10,8 +10,7 @@ namespace DOSensorTool
     public partial class Form1 : Form
     {
         /// <summary>
-        /// iSerialTimeTick sets the send timer's interval, and also one label's position and
-        /// another's tab index.
+        /// iSerialTimeTick sets the send timer's interval.
         /// </summary>
         private void InitializeComponent()
         {
@@ -578,7 +577,7 @@ namespace DOSensorTool
             this.label_Motor_______.Location = new System.Drawing.Point(22, 172);
             this.label_Motor_______.Name = "label_Motor_______";
             this.label_Motor_______.Size = new System.Drawing.Size(107, 12);
-            this.label_Motor_______.TabIndex = iSerialTimeTick;
+            this.label_Motor_______.TabIndex = 200;
             this.label_Motor_______.Text = "      电机工作  8";
             // 
             // checkBox_Flag_b7
@@ -614,7 +613,7 @@ namespace DOSensorTool
             // label_DevAddr_____
             // 
             this.label_DevAddr_____.AutoSize = true;
-            this.label_DevAddr_____.Location = new System.Drawing.Point(22, iSerialTimeTick);
+            this.label_DevAddr_____.Location = new System.Drawing.Point(22, 200);
             this.label_DevAddr_____.Name = "label_DevAddr_____";
             this.label_DevAddr_____.Size = new System.Drawing.Size(107, 12);
             this.label_DevAddr_____.TabIndex = 198;

@@ -100,9 +100,9 @@ namespace DOSensorTool
             }
             else if (SerialCurrentOperateCmd.rw == ClassFrameProcess.RW.eRW_R)
             {
-                if(SerialCurrentOperateCmd.RegAdd == 10 )
+                if(SerialCurrentOperateCmd.RegAdd == (ushort)ClassFrameProcess.teSRegAddr.teSRA_rw_DeviceID )
                 {
-                    if(3 == DevRs485RecvDataArr[1])
+                    if((byte)ClassFrameProcess.RW.eRW_R == DevRs485RecvDataArr[1])
                     {
                         UInt16 iAddr;
                         // Register 10, read at address 255, returns the device address in its
@@ -551,11 +551,11 @@ namespace DOSensorTool
                 {   //发命令
                     if (SerialCurrentOperateCmd.bSendFlag)
                     {   //已发送，等待超时结束命令
-                        // The timeout counts down by 200 per tick. A 1200 start returns on six
-                        // ticks and times out on the seventh tick after sending.
-                        if (SerialCurrentOperateCmd.u32TimeOut >= 200)
+                        // The timeout counts down by one tick (200) per tick. A 1200 start returns on
+                        // six ticks and times out on the seventh tick after sending.
+                        if (SerialCurrentOperateCmd.u32TimeOut >= iSerialTimeTick)
                         {
-                            SerialCurrentOperateCmd.u32TimeOut -= 200;
+                            SerialCurrentOperateCmd.u32TimeOut -= iSerialTimeTick;
                             return;
                         }
 
@@ -639,7 +639,7 @@ namespace DOSensorTool
             {
                 // Broadcast address 255, register 10, two registers. The reply sets the device
                 // address and sensor type.
-                SerialSendUnit ReadDevAddrCmd = new SerialSendUnit(255, 10, ClassFrameProcess.RW.eRW_R, 2, null);
+                SerialSendUnit ReadDevAddrCmd = new SerialSendUnit(255, (ushort)ClassFrameProcess.teSRegAddr.teSRA_rw_DeviceID, ClassFrameProcess.RW.eRW_R, 2, null);
                 Rs485SerialSendList.Add(ReadDevAddrCmd);
                 // Clears the shown address, so a stale one is not used while the reply is pending.
                 textBox_ReadDevAddr_Add("");
