@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Reflection.Emit;
-using System.Runtime.CompilerServices;
 using System.Management;
 using DOSensorTool.Delegates;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using System.Diagnostics;
 
 namespace DOSensorTool
 {
@@ -302,8 +298,7 @@ namespace DOSensorTool
             // A fixed constant is written, whatever the user typed. The text box is overwritten
             // first so it shows the value that is about to be sent.
             textBox_Reg42_U32__.Text = "0x23456789";
-            UInt32 Reg_U32_0 = 0x23456789;
-            WriteReg(42, Reg_U32_0);
+            WriteReg(42, 0x23456789);
         }
 
         private void button_Write_Reg44_Click(object sender, EventArgs e)
@@ -504,7 +499,7 @@ namespace DOSensorTool
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Management;
-using System.Timers;
 
 namespace DOSensorTool
 {
@@ -183,7 +182,7 @@ namespace DOSensorTool
             // face can render the Chinese text. The English size is smaller because the English
             // text is longer.
             label_OperateInfo.Font = new Font("楷体", this.bLanguageZh == true ? 15f : 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
-            label_Info_pwron.Text = this.bLanguageZh == true ? "提示:‘上电自动测量’\r\n出厂默认x=5, n=120,周期为10分钟\r\n根据需求调整，建议n=120数据更稳定" : "Notice:\r\n<Automatic powerOn measurement>\r\nFactory Default x=5,n=120,\r\nwith a cycle of 10 minutes.\r\nThe larger the n value is, the more \r\nstable the measurement result will be."; ;
+            label_Info_pwron.Text = this.bLanguageZh == true ? "提示:‘上电自动测量’\r\n出厂默认x=5, n=120,周期为10分钟\r\n根据需求调整，建议n=120数据更稳定" : "Notice:\r\n<Automatic powerOn measurement>\r\nFactory Default x=5,n=120,\r\nwith a cycle of 10 minutes.\r\nThe larger the n value is, the more \r\nstable the measurement result will be.";
             label_Info_pwron.Font = new Font("楷体", this.bLanguageZh == true ? 14.25f : 12f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             label_RegNumInfo.Text = this.bLanguageZh == true ? "'寄存器数量'说明:" : "'Register Num' Explanation:";
             label_RegNumInfo.Font = new Font("楷体", this.bLanguageZh == true ? 15f : 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));

@@ -109,7 +109,7 @@ namespace DOSensorTool
                         // first word and the sensor type in its second. Only the low byte of the
                         // address is kept, which is enough for the accepted range 1 to 119.
                         iAddr = (UInt16)((DevRs485RecvDataArr[3] << 8) + DevRs485RecvDataArr[4]);
-                        iSensorType = (UInt16)((DevRs485RecvDataArr[5]<<8) + DevRs485RecvDataArr[6]);
+                        iSensorType = (DevRs485RecvDataArr[5]<<8) + DevRs485RecvDataArr[6];
                         textBox_Log_Add(GetStringTishi(),
                             (bLanguageZh ? "读地址成功[" : "Address read successfully[") + iAddr.ToString() + 
                             (bLanguageZh ? "] 传感器类型:S" : "] Sensor type:S") + iSensorType.ToString());
@@ -118,7 +118,7 @@ namespace DOSensorTool
                         {
                             //首次获取到设备地址进行显示
                             //经过判断最终通道的地址还需要加上通道数
-                            CurrentOperateDevAddr = (byte)(DevRs485RecvDataArr[4]);
+                            CurrentOperateDevAddr = DevRs485RecvDataArr[4];
                             textBox_ReadDevAddr_Add(CurrentOperateDevAddr.ToString());
                             // Clearing the timeout counter here lets the check at the end of this
                             // method mark the command as finished.
@@ -161,7 +161,7 @@ namespace DOSensorTool
                     byte Byte3 = DevRs485RecvDataArr[6 + Charth * 2];
                     
                     //纠正寄存器个数不是偶数时，应对应的单元清0
-                    bool bOddMark = (Charth + 1 == SerialCurrentOperateCmd.RegNum) ? true : false;
+                    bool bOddMark = Charth + 1 == SerialCurrentOperateCmd.RegNum;
                     // Only the last pair of an odd RegNum runs past the data, so only its second
                     // word and bytes 2 and 3 are zeroed.
                     if (bOddMark)
@@ -221,17 +221,17 @@ namespace DOSensorTool
                             break;
                         // R0 is stored with a +50 offset in hundredths: raw 7500 gives 75.00 - 50
                         // = 25.00℃. R1 is signed hundredths: 0xFF38 is -200, which gives -2.00℃.
-                        case 16: textBox_Reg16_R0____Add(u16Word1.ToString() + "["+((float)u16Word1/100d-50).ToString("0.00") + "℃]");
+                        case 16: textBox_Reg16_R0____Add(u16Word1.ToString() + "["+(u16Word1/100d-50).ToString("0.00") + "℃]");
                             textBox_Reg16_R1____Add("0x" + u16Word2.ToString("X") + "["+((float)(Int16)u16Word2/100).ToString("0.00") + "℃]"); break;
                         // 0xFFFF means the measurement failed. Otherwise the value is hundredths,
                         // so 1234 shows as 12.34%.
                         case 18: textBox_Reg18_U32___Add("0x" + u16Word1.ToString("X")+ (u16Word1 == 0xFFFF
                             ? (bLanguageZh ? "[测量错误]" : "[error of measurement]")
-                            : "["+((float)u16Word1 / 100d).ToString("0.00") + "%]")); break;
+                            : "["+(u16Word1 / 100d).ToString("0.00") + "%]")); break;
                         // Same 0xFFFF marker and hundredths scaling as register 18, shown in mg/L.
                         case 20: textBox_Reg20_U32___Add("0x" + u16Word1.ToString("X")+ (u16Word1 == 0xFFFF
                             ? (bLanguageZh ? "[测量错误]" : "[error of measurement]")
-                            : "[" + ((float)u16Word1 / 100d).ToString("0.00") + "mgL]")); break;
+                            : "[" + (u16Word1 / 100d).ToString("0.00") + "mgL]")); break;
                         case 22: 
                             {
                                 textBox_Reg22_R0____Add((bLanguageZh?"倒计时:":"count down:") + u16Word1.ToString());
@@ -454,9 +454,7 @@ namespace DOSensorTool
                             }
                             break;
                         // Register 52 R0 is read as signed, so 0xFFFF shows as -1.
-                        case 52: Int16 temp52;
-                            temp52 = (Int16)u16Word1;
-                            textBox_Reg52_R0____Add(temp52.ToString()); textBox_Reg52_R1____Add(u16Word2.ToString());
+                        case 52: textBox_Reg52_R0____Add(((Int16)u16Word1).ToString()); textBox_Reg52_R1____Add(u16Word2.ToString());
                             break;
                         default: textBox_Log_Add(GetStringTishi(),
                             (bLanguageZh ? "寄存器地址超范围:" : "Register address out of range") 
@@ -536,7 +534,7 @@ namespace DOSensorTool
                     {    
                         if (Rs485SerialSendList.Count != 0)
                         {
-                            SerialCurrentOperateCmd = (Form1.SerialSendUnit)Rs485SerialSendList[0];
+                            SerialCurrentOperateCmd = (SerialSendUnit)Rs485SerialSendList[0];
                             // The flags and timeout are reset, so a reused unit starts as unsent.
                             SerialCurrentOperateCmd.bSendFlag = false;
                             SerialCurrentOperateCmd.bOverFlag = false;
@@ -602,16 +600,15 @@ namespace DOSensorTool
 
             }
             catch (Exception ee)
-            {{
-                    // At most five error boxes are shown. After that, exceptions in this timer are
-                    // ignored.
-                    if (iErrCnt < 5)
-                    { 
-                        iErrCnt++;
-                        MessageBox.Show(ee.Message);
-                    }
-                    return;
+            {
+                // At most five error boxes are shown. After that, exceptions in this timer are
+                // ignored.
+                if (iErrCnt < 5)
+                { 
+                    iErrCnt++;
+                    MessageBox.Show(ee.Message);
                 }
+                return;
             }
         }
 
@@ -776,7 +773,6 @@ namespace DOSensorTool
                     serialPort_DevRs485.PortName = "COM" + COMNum.ToString();
                     serialPort_DevRs485.Open();
                     button_Connect_DevRS485.Text = bLanguageZh ? "断开" : "disconnect";
-                    comboBox_serialPortNum_DevRS485.Enabled = false;
                     comboBox_serialPortNum_DevRS485.Enabled = false;
                     button_Scanf_DevRS485.Enabled = false;
                 }

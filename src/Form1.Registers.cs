@@ -40,7 +40,7 @@ namespace DOSensorTool
             else
             {
                 textBox_Log.Text += "【";
-                textBox_Log.Text += System.DateTime.Now.ToLongTimeString().ToString();
+                textBox_Log.Text += System.DateTime.Now.ToLongTimeString();
                 textBox_Log.Text += "】" + head + ":";
                 textBox_Log.Text += str;
                 textBox_Log.Text += "\r\n";
@@ -919,7 +919,7 @@ namespace DOSensorTool
             {
                 // Value must lie between the bar's Minimum and Maximum, otherwise WinForms throws
                 // ArgumentOutOfRangeException.
-                progressBar_AutoRead.Value = Convert.ToInt32(ipos);
+                progressBar_AutoRead.Value = ipos;
             }
         }
         /// <summary>
