@@ -519,7 +519,7 @@ namespace DOSensorTool
                         if (255 != CurrentOperateDevAddr) button_Red_Reg_Click(null, null);
                         else textBox_Log_Add(GetStringTishi(), bLanguageZh ? "请先读取设备地址" : "Please first read the device address.");
                     }
-                    else SetTextMesssage(100 * iAutoGetMgLCnt * iSerialTimeTick / 3000, @"  ");
+                    else SetAutoReadProgress(100 * iAutoGetMgLCnt * iSerialTimeTick / 3000, @"  ");
                 }
                
 
@@ -715,7 +715,7 @@ namespace DOSensorTool
                 strs = null;
             }
         }
-        private void Logo_Load()
+        private void SerialPortList_Load()
         {
             int serialnum = 0;
             comboBox_serialPortNum_DevRS485.Items.Clear();
@@ -732,7 +732,7 @@ namespace DOSensorTool
 
         private void button_Scanf_DevRS485_Click(object sender, EventArgs e)
         {
-            Logo_Load();
+            SerialPortList_Load();
         }
 
         private void button_Connect_DevRS485_Click(object sender, EventArgs e)

@@ -908,11 +908,11 @@ namespace DOSensorTool
         /// Sets the auto-read progress bar from any thread. Only ipos is used, and vinfo is passed
         /// through the Invoke but not shown.
         /// </summary>
-        private void SetTextMesssage(int ipos, string vinfo)
+        private void SetAutoReadProgress(int ipos, string vinfo)
         {
             if (this.InvokeRequired)
             {
-                SetPos setpos = new SetPos(SetTextMesssage);
+                SetPos setpos = new SetPos(SetAutoReadProgress);
                 this.Invoke(setpos, new object[] { ipos, vinfo });
             }
             else

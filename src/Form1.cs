@@ -262,7 +262,7 @@ namespace DOSensorTool
         public Form1()
         {
             InitializeComponent();
-            Logo_Load();
+            SerialPortList_Load();
             // The Leave handlers are called once with null arguments so each field's initial state
             // is set up as if the user had left it. These handlers must therefore not use sender
             // or e.
