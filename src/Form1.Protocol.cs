@@ -549,8 +549,8 @@ namespace DOSensorTool
                 {   //发命令
                     if (SerialCurrentOperateCmd.bSendFlag)
                     {   //已发送，等待超时结束命令
-                        // The timeout counts down by one tick (200) per tick. A 1200 start returns on
-                        // six ticks and times out on the seventh tick after sending.
+                        // The timeout counts down by iSerialTimeTick (200 ms) each tick. A 1200 start
+                        // returns on six ticks and times out on the seventh tick after sending.
                         if (SerialCurrentOperateCmd.u32TimeOut >= iSerialTimeTick)
                         {
                             SerialCurrentOperateCmd.u32TimeOut -= iSerialTimeTick;
